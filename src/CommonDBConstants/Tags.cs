@@ -17,7 +17,7 @@ namespace CommonDBConstants
         public const string SYSTEM_EMAIL_NAME_TAG = "EMAIL_NAME";
         // Manager List Email
         public const string MANAGER_EMAIL_LIST_TAG = "EMAIL_LIST";
-        // System Eail address
+        // System Email address
         public const string SYSTEM_EMAIL_ADDRESS_TAG = "SYS_EMAIL_ADDRESS";
         // System Email password
         public const string SYSTEM_PASS_TAG = "SYS_EMAIL_PASS";
